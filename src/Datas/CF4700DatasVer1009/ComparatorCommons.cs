@@ -1,0 +1,37 @@
+using System;
+
+namespace CF4700ConditionConverter.Datas.CF4700DatasVer1009
+{
+    [Serializable]    
+    public class ComparatorCommons : CollectionRoot
+    {
+        public ComparatorCommons()
+        {
+        }
+
+        /// <summary>
+        /// The getter casts, so a non-matching object placed through Member throws
+        /// InvalidCastException here.
+        /// </summary>
+        public ComparatorCommon this[int index]
+        {
+            get { return (ComparatorCommon)objListMembers[index]; }
+            set { this.objListMembers[index] = value; }
+        }
+        /// <summary>
+        /// Returns the index of the new item; null is accepted and stored.
+        /// </summary>
+        public int Add( ComparatorCommon newObj )
+        {
+            return this.objListMembers.Add( newObj );
+        }
+        public void Insert(int index, ComparatorCommon newObj)
+        {
+            this.objListMembers.Insert(index, newObj);
+        }
+        public void RemoveAt(int index)
+        {
+            this.objListMembers.RemoveAt(index);
+        }
+    }
+}
