@@ -8,6 +8,8 @@ using System.Reflection;
 using CF4700ConditionConverter.Datas.CF4500DatasVer122129;
 using CF4700ConditionConverter.Datas.CF4700DatasVer1009;
 using CF4700ConditionConverter.Properties;
+using ComparatorCondition = CF4700ConditionConverter.Datas.CF4500DatasVer122129.ComparatorCondition;
+using File = System.IO.File;
 namespace CF4700ConditionConverter.Utilities
 {
     /// <summary>

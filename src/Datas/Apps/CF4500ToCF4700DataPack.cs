@@ -24,6 +24,7 @@ namespace CF4700ConditionConverter.Datas.Apps
 
         public CF4500ToCF4700DataPack()
         {
+            SaveNo = fileNoMin;
             SaveFolderPath = "";
             CF4500ConditionFolder = "";
             CF4500Files.Clear();

@@ -7,8 +7,7 @@ namespace CF4700ConditionConverter.Datas.CF4500DatasVer122129
        /// [Serializable] so it can be saved and restored with the rest of the settings; renaming,
        /// retyping or reordering fields can break reading of data already saved.
        /// </summary>
-       [Serializable]
-    public class Calc
+    public partial class Calc
     {
                 /// <summary>
                 /// The field types (long, short, float) match the saved layout, so changing a width

@@ -7,7 +7,7 @@ namespace CF4700ConditionConverter.Datas.CF4500DatasVer122129
     /// here checks a value or the order of start and stop pairs.
     /// </summary>
     [Serializable]
-    public class Calc
+    public partial class Calc
     {
         /// <summary>
         /// spec演算のフィルタタイプ
