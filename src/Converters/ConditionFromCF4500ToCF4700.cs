@@ -395,7 +395,7 @@ namespace CF4700ConditionConverter.Converters
                     targetScale.histUpScale = sourceScale.histUpScale;
                     targetScale.histLowScale = sourceScale.histLowScale;
                     targetScale.nyqXUpScale = sourceScale.nyqXUpScale;
-                    targetScale.nyqYLowScale = sourceScale.nyqXLowScale; // メンバ変数名が異なっているため、nyqXLowScaleをnyqYLowScaleに変換
+                    targetScale.nyqXLowScale = sourceScale.nyqXLowScale;
                     targetScale.nyqYUpScale = sourceScale.nyqYUpScale;
                     targetScale.nyqYLowScale = sourceScale.nyqYLowScale;
                 }
