@@ -254,7 +254,7 @@ namespace CF4700ConditionConverter.Utilities
                 contents = contents.Replace("&gt;", ">");
                 // Opening the writer with false overwrites any existing file; only the write
                 // itself is inside the try block.
-                using (StreamWriter sw = new StreamWriter(filePath, false))
+                using (StreamWriter sw = new StreamWriter(filePath, false, DefaultEncoding))
                 {
                     try
                     {
