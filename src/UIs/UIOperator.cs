@@ -356,7 +356,7 @@ namespace CF4700ConditionConverter.UIs
         //CF4700環境
         public void CreateCF4700Environment()
         {
-            SetSaveFolderPath(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
+            cF4700EnvironmentDataPack.SaveFolderPath = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
             createCF4700Environment();
         }
 
