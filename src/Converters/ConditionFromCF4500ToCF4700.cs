@@ -76,9 +76,9 @@ namespace CF4700ConditionConverter.Converters
                     ComparatorCondition targetComparatorFile = new ComparatorCondition();
                     Relay targetRelayFile = new Relay();
                     // CF4500の情報を基にCF4700の条件情報を作る
-                    ret |= this.convertCondition(ref targetConditionFile);
-                    ret |= this.convertComparator(ref targetComparatorFile);
-                    ret |= this.convertRelay(ref targetRelayFile);
+                    ret &= this.convertCondition(ref targetConditionFile);
+                    ret &= this.convertComparator(ref targetComparatorFile);
+                    ret &= this.convertRelay(ref targetRelayFile);
                     // ファイル名を作る
                     string FileNoZeroPadding = dataPack.GetFileNoZeroPadding(i);
                     string label = dataPack.GetLabel(i);
@@ -86,9 +86,9 @@ namespace CF4700ConditionConverter.Converters
                     // label leaves no trailing underscore.
                     label = label != "" ? "_" + label : label;
                     // ファイル出力
-                    ret |= FileAgent.Export<DS0320ConditionFile>(dataPack.SaveFolderPath + "\\" + FileNoZeroPadding + string.Format(Properties.Resources.FileSuffixCF4700Condition, label), targetConditionFile);
-                    ret |= FileAgent.Export<ComparatorCondition>(dataPack.SaveFolderPath + "\\" + FileNoZeroPadding + string.Format(Properties.Resources.FileSuffixCF4700Compare, ""), targetComparatorFile);
-                    ret |= FileAgent.Export<Relay>(dataPack.SaveFolderPath + "\\" + FileNoZeroPadding + string.Format(Properties.Resources.FileSuffixCF4700Relay, ""), targetRelayFile);
+                    ret &= FileAgent.Export<DS0320ConditionFile>(dataPack.SaveFolderPath + "\\" + FileNoZeroPadding + string.Format(Properties.Resources.FileSuffixCF4700Condition, label), targetConditionFile);
+                    ret &= FileAgent.Export<ComparatorCondition>(dataPack.SaveFolderPath + "\\" + FileNoZeroPadding + string.Format(Properties.Resources.FileSuffixCF4700Compare, ""), targetComparatorFile);
+                    ret &= FileAgent.Export<Relay>(dataPack.SaveFolderPath + "\\" + FileNoZeroPadding + string.Format(Properties.Resources.FileSuffixCF4700Relay, ""), targetRelayFile);
 
                     // 現在の進捗状況イベント通知(単位は「％」)
                     EventRequestToCore(null, new ExtendedEventArgs(EventTypes.ProgressBarCurrentNotifying, ((int)(i + 1)).ToString()));
