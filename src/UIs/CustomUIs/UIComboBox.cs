@@ -137,10 +137,10 @@ namespace CF4700ConditionConverter.UIs.CustomUIs
 		{
 			label1.Text = comboBox1.Text;
 
-			if (SelectedChangedCallback != null)
+			if (SelectedChangedCallback != null && comboBox1.SelectedItem != null)
 			{
 				// The cast assumes items are KeyValuePair<int, string>, which holds after
-				// BindToDataSource.
+				// BindToDataSource. With no selection (-1) there is no key to report.
 				SelectedChangedCallback(((KeyValuePair<int, string>)comboBox1.SelectedItem).Key.ToString());
 			}
 		}
