@@ -32,5 +32,17 @@ namespace CF4700ConditionConverter.Tests
             }
         }
 
+        [Fact]
+        public void ALabelTextBoxEmptiedFromOutsideShowsTheEmptyMessage()
+        {
+            using (UILabelTextBox labelTextBox = new UILabelTextBox())
+            {
+                labelTextBox.EmptyValueMessage = "-";
+                labelTextBox.DisplayText = "12";
+                labelTextBox.DisplayText = "";
+
+                Assert.Equal("-", labelTextBox.Controls.OfType<Label>().Single().Text);
+            }
+        }
     }
 }

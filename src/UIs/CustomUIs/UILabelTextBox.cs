@@ -25,7 +25,7 @@ namespace CF4700ConditionConverter.UIs.CustomUIs
         //--------------------------------------------------------------------------------
         // Properties
         //--------------------------------------------------------------------------------
-        public string DisplayText { get => textBox1.Text; set { textBox1.Text = value; label1.Text = (textBox1.Text == "") ? label1.Text : value; label1.ForeColor = (textBox1.Text == "") ? FontColorLabelEmpty : FontColorLabelDefault; } }
+        public string DisplayText { get => textBox1.Text; set { textBox1.Text = value; label1.Text = (textBox1.Text == "") ? EmptyValueMessage : value; label1.ForeColor = (textBox1.Text == "") ? FontColorLabelEmpty : FontColorLabelDefault; } }
         public string EmptyValueMessage { get; set; }
         public ContentAlignment TextAlignment
         {
