@@ -20,8 +20,10 @@ namespace CF4700ConditionConverter.UIs.Animations
 
         protected override void Dispose(bool disposing)
         {
-            // Only the Elapsed handler is removed; the timer is not stopped or disposed here.
-            if (timer != null) timer.Elapsed -= this.handler;
+            // The timer is released and the animator lets go of the image, so neither keeps this
+            // control alive after it closes.
+            if (timer != null) { timer.Elapsed -= this.handler; timer.Dispose(); }
+            if (AnimatedImage != null) ImageAnimator.StopAnimate(AnimatedImage, new EventHandler(this.Image_FrameChanged));
             if (disposing && (components != null))
             {
                 components.Dispose();

@@ -36,6 +36,10 @@ namespace CF4700ConditionConverter.UIs.CustomUIs
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                brush.Dispose();
+            }
             base.Dispose(disposing);
         }
 
@@ -77,14 +81,17 @@ namespace CF4700ConditionConverter.UIs.CustomUIs
                 // valid bar.
                 valueBar = valueBar <= 0 ? 0 : valueBar;
                 valueBar = valueBar >= pictureBox1.Width ? pictureBox1.Width : valueBar;
-                // A new bitmap is made on every call and replaces the previous image.
+                // A new bitmap is made on every call and replaces the previous image, which is
+                // then released.
                 Bitmap bitmap = new Bitmap(pictureBox1.Width, pictureBox1.Height);
+                Image previousImage = pictureBox1.Image;
                 using (Graphics g = Graphics.FromImage(bitmap))
                 {
                     // 四角を描く
                     g.FillRectangle(brush, 0, 0, valueBar, pictureBox1.Height);
                     pictureBox1.Image = bitmap;
                 }
+                previousImage?.Dispose();
                 pictureBox1.Refresh();
             }
         }

@@ -184,6 +184,9 @@ namespace CF4700ConditionConverter.UIs.Dialogs
             // UIとのイベント連携
             this.uIOperator.EventRequestToUI -= this.uIOperator_EventRequestToUI;
 
+            // However the dialog was closed, its timer stops ticking and is released.
+            if (disposing && this.timer != null) this.timer.Dispose();
+
             if (disposing && (components != null))
             {
                 components.Dispose();
