@@ -24,14 +24,14 @@ namespace CF4700ConditionConverter.Datas.Apps
             //------------------------------------------------------------------------------
             //  Set Default Value
             //------------------------------------------------------------------------------
-            Condition.BPS = 3.ToString();
+            Condition.BPS = CF4700EnvironmentChoices.DefaultIndexBPS.ToString();
             // The communication defaults are stored as strings holding option numbers, not as the
             // literal settings. For example, BPS holds "3", an option number, not a baud rate.
-            Condition.CharacterBit = 1.ToString();
-            Condition.ParityCheck = 0.ToString();
-            Condition.StopBit = 0.ToString();
-            Condition.FlowControl = 0.ToString();
-            Condition.Terminator = 0.ToString();
+            Condition.CharacterBit = CF4700EnvironmentChoices.DefaultIndexCharacterBit.ToString();
+            Condition.ParityCheck = CF4700EnvironmentChoices.DefaultIndexParityCheck.ToString();
+            Condition.StopBit = CF4700EnvironmentChoices.DefaultIndexStopBit.ToString();
+            Condition.FlowControl = CF4700EnvironmentChoices.DefaultIndexFlowControl.ToString();
+            Condition.Terminator = CF4700EnvironmentChoices.DefaultIndexTerminator.ToString();
 
             // An empty string, not null, means no save folder has been chosen yet.
             SaveFolderPath = "";

@@ -1,6 +1,7 @@
 #region Using
 
 using System.Windows.Forms;
+using CF4700ConditionConverter.Datas.Apps;
 using CF4700ConditionConverter.UIs.Colors;
 using CF4700ConditionConverter.UIs.CustomUIs;
 
@@ -62,12 +63,12 @@ namespace CF4700ConditionConverter.UIs.Units
             // Defaults are chosen by position, so each list must hold at least index+1 entries
             // (for example, four BPS choices for index 3). Reordering a choices list changes the
             // default.
-            this.uiComboBoxBPS.SelectedIndex = 3;
-            this.uiComboBoxCharacterBit.SelectedIndex = 1;
-            this.uiComboBoxParityCheck.SelectedIndex = 0;
-            this.uiComboBoxStopBit.SelectedIndex = 0;
-            this.uiComboBoxFlowControl.SelectedIndex = 0;
-            this.uiComboBoxTerminator.SelectedIndex = 0;
+            this.uiComboBoxBPS.SelectedIndex = CF4700EnvironmentChoices.DefaultIndexBPS;
+            this.uiComboBoxCharacterBit.SelectedIndex = CF4700EnvironmentChoices.DefaultIndexCharacterBit;
+            this.uiComboBoxParityCheck.SelectedIndex = CF4700EnvironmentChoices.DefaultIndexParityCheck;
+            this.uiComboBoxStopBit.SelectedIndex = CF4700EnvironmentChoices.DefaultIndexStopBit;
+            this.uiComboBoxFlowControl.SelectedIndex = CF4700EnvironmentChoices.DefaultIndexFlowControl;
+            this.uiComboBoxTerminator.SelectedIndex = CF4700EnvironmentChoices.DefaultIndexTerminator;
 
             // Handlers are attached after the defaults above, so those initial selections do not
             // pass through them. These handlers write to Condition only on later changes. Each one
