@@ -80,18 +80,18 @@ namespace CF4700ConditionConverter.Converters
                     ret &= this.convertComparator(ref targetComparatorFile);
                     ret &= this.convertRelay(ref targetRelayFile);
                     // ファイル名を作る
-                    string FileNoZeroPadding = dataPack.GetFileNoZeroPadding(i);
+                    string fileNoZeroPadding = dataPack.GetFileNoZeroPadding(i);
                     string label = dataPack.GetLabel(i);
                     // The underscore separator is added only when a label exists, so an empty
                     // label leaves no trailing underscore.
                     label = label != "" ? "_" + label : label;
                     // ファイル出力
-                    ret &= FileAgent.Export<DS0320ConditionFile>(dataPack.SaveFolderPath + "\\" + FileNoZeroPadding + string.Format(Properties.Resources.FileSuffixCF4700Condition, label), targetConditionFile);
-                    ret &= FileAgent.Export<ComparatorCondition>(dataPack.SaveFolderPath + "\\" + FileNoZeroPadding + string.Format(Properties.Resources.FileSuffixCF4700Compare, ""), targetComparatorFile);
-                    ret &= FileAgent.Export<Relay>(dataPack.SaveFolderPath + "\\" + FileNoZeroPadding + string.Format(Properties.Resources.FileSuffixCF4700Relay, ""), targetRelayFile);
+                    ret &= FileAgent.Export<DS0320ConditionFile>(dataPack.SaveFolderPath + "\\" + fileNoZeroPadding + string.Format(Properties.Resources.FileSuffixCF4700Condition, label), targetConditionFile);
+                    ret &= FileAgent.Export<ComparatorCondition>(dataPack.SaveFolderPath + "\\" + fileNoZeroPadding + string.Format(Properties.Resources.FileSuffixCF4700Compare, ""), targetComparatorFile);
+                    ret &= FileAgent.Export<Relay>(dataPack.SaveFolderPath + "\\" + fileNoZeroPadding + string.Format(Properties.Resources.FileSuffixCF4700Relay, ""), targetRelayFile);
 
                     // 現在の進捗状況イベント通知(単位は「％」)
-                    EventRequestToCore(null, new ExtendedEventArgs(EventTypes.ProgressBarCurrentNotifying, ((int)(i + 1)).ToString()));
+                    EventRequestToCore(null, new ExtendedEventArgs(EventTypes.ProgressBarCurrentNotifying, (i + 1).ToString()));
                 }
             }
             else
@@ -480,11 +480,11 @@ namespace CF4700ConditionConverter.Converters
                         {
                             targetDisplayObject.ordAnalysis.Add(new CF4700DatasVer1009.OrdAnalysis());
                         }
-                        CF4700DatasVer1009.OrdAnalysis targetTraceSettingMaltOrd = targetDisplayObject.ordAnalysis[maxOrdIndex];
-                        CF4500DatasVer122129.TraceSettingMaxOrd sourceTraceSettingMaltOrd = sourceOrdAnalysis.traceSettingMaxOrd[maxOrdIndex];
-                        targetTraceSettingMaltOrd.maxOrdOnOff = sourceTraceSettingMaltOrd.maxOrdOnOff;
-                        targetTraceSettingMaltOrd.maxOrdLineType = sourceTraceSettingMaltOrd.maxOrdLineType;
-                        targetTraceSettingMaltOrd.maxOrdBandWidthFlag = sourceTraceSettingMaltOrd.maxOrdBandWidthFlag;
+                        CF4700DatasVer1009.OrdAnalysis targetTraceSettingMaxOrd = targetDisplayObject.ordAnalysis[maxOrdIndex];
+                        CF4500DatasVer122129.TraceSettingMaxOrd sourceTraceSettingMaxOrd = sourceOrdAnalysis.traceSettingMaxOrd[maxOrdIndex];
+                        targetTraceSettingMaxOrd.maxOrdOnOff = sourceTraceSettingMaxOrd.maxOrdOnOff;
+                        targetTraceSettingMaxOrd.maxOrdLineType = sourceTraceSettingMaxOrd.maxOrdLineType;
+                        targetTraceSettingMaxOrd.maxOrdBandWidthFlag = sourceTraceSettingMaxOrd.maxOrdBandWidthFlag;
                     }
                     for (int overallIndex = 0; overallIndex < sourceOrdAnalysis.traceSettingOverall.Count; overallIndex++)
                     {
@@ -761,51 +761,51 @@ namespace CF4700ConditionConverter.Converters
                 targetTrig.level = sourceTrig.level;
                 targetTrig.hist = sourceTrig.hist;
                 // 先頭チャンネルの入力レンジに応じて、トリガレベルとヒステリシスに係数を乗じる
-                double bclampRangedBVrms = this.cf4500Measure.analog[0].ampRangedBVrms;
+                double firstAmpRangedBVrms = this.cf4500Measure.analog[0].ampRangedBVrms;
                 // The bands run upward and the first match wins, so each boundary value belongs to
                 // the lower band. For example, −40 gives ×0.01, −35 gives ×0.031, −5 and 0 give
                 // ×1.0, 5 gives ×0.1, 20 gives ×0.31, and 25 gives ×1.0.
-                if (bclampRangedBVrms <= -40.0)
+                if (firstAmpRangedBVrms <= -40.0)
                 {
                     // Level and hysteresis are always scaled by the same factor, which keeps their
                     // ratio. For example, a level of 100 on a −40 dB range becomes 1.0.
-                    targetTrig.level = (float)(sourceTrig.level * 0.01f);
-                    targetTrig.hist = (float)(sourceTrig.hist * 0.01f);
+                    targetTrig.level = sourceTrig.level * 0.01f;
+                    targetTrig.hist = sourceTrig.hist * 0.01f;
                 }
-                else if (bclampRangedBVrms <= -30.0)
+                else if (firstAmpRangedBVrms <= -30.0)
                 {
-                    targetTrig.level = (float)(sourceTrig.level * 0.031f);
-                    targetTrig.hist = (float)(sourceTrig.hist * 0.031f);
+                    targetTrig.level = sourceTrig.level * 0.031f;
+                    targetTrig.hist = sourceTrig.hist * 0.031f;
                 }
-                else if (bclampRangedBVrms <= -20.0)
+                else if (firstAmpRangedBVrms <= -20.0)
                 {
-                    targetTrig.level = (float)(sourceTrig.level * 0.1f);
-                    targetTrig.hist = (float)(sourceTrig.hist * 0.1f);
+                    targetTrig.level = sourceTrig.level * 0.1f;
+                    targetTrig.hist = sourceTrig.hist * 0.1f;
                 }
-                else if (bclampRangedBVrms <= -10.0)
+                else if (firstAmpRangedBVrms <= -10.0)
                 {
-                    targetTrig.level = (float)(sourceTrig.level * 0.31f);
-                    targetTrig.hist = (float)(sourceTrig.hist * 0.31f);
+                    targetTrig.level = sourceTrig.level * 0.31f;
+                    targetTrig.hist = sourceTrig.hist * 0.31f;
                 }
-                else if (bclampRangedBVrms <= 0.0)
+                else if (firstAmpRangedBVrms <= 0.0)
                 {
-                    targetTrig.level = (float)(sourceTrig.level * 1.0f);
-                    targetTrig.hist = (float)(sourceTrig.hist * 1.0f);
+                    targetTrig.level = sourceTrig.level * 1.0f;
+                    targetTrig.hist = sourceTrig.hist * 1.0f;
                 }
-                else if (bclampRangedBVrms <= 10.0)
+                else if (firstAmpRangedBVrms <= 10.0)
                 {
-                    targetTrig.level = (float)(sourceTrig.level * 0.1f);
-                    targetTrig.hist = (float)(sourceTrig.hist * 0.1f);
+                    targetTrig.level = sourceTrig.level * 0.1f;
+                    targetTrig.hist = sourceTrig.hist * 0.1f;
                 }
-                else if (bclampRangedBVrms <= 20.0)
+                else if (firstAmpRangedBVrms <= 20.0)
                 {
-                    targetTrig.level = (float)(sourceTrig.level * 0.31f);
-                    targetTrig.hist = (float)(sourceTrig.hist * 0.31f);
+                    targetTrig.level = sourceTrig.level * 0.31f;
+                    targetTrig.hist = sourceTrig.hist * 0.31f;
                 }
                 else
                 {
-                    targetTrig.level = (float)(sourceTrig.level * 1.0f);
-                    targetTrig.hist = (float)(sourceTrig.hist * 1.0f);
+                    targetTrig.level = sourceTrig.level * 1.0f;
+                    targetTrig.hist = sourceTrig.hist * 1.0f;
                 }
 
                 targetTrig.intSlope = sourceTrig.intSlope;
@@ -914,48 +914,48 @@ namespace CF4700ConditionConverter.Converters
                 // CF4700 interval codes start at 6 for 0.1 s, so every branch below adds this
                 // offset to a 0 to 9 step index. For example, 1.0 s gives 3 + 6 = 9 and 60 s gives
                 // 9 + 6 = 15.
-                short tmpMuls = 6;
+                short intervalCodeOffset = 6;
                 // 時間指定間隔の選択範囲は、CF4500は 0.10sec、0.20sec、0.50sec、1.0sec、2.0sec、5.0sec、10sec、20sec、30sec、60sec　の10種
                 // CF4700の設定値については、0.1sec→値6、0.2sec→値7、0.5sec→値8、1.0sec→値9、2.0sec→値10、5.0sec→値11、10sec→値12、20sec→値13、30→値14、60sec→値15
                 if (sourceTracking.timeModeIntervalTime >= 60)
                 {
-                    targetTracking.timeModeIntervalTime = (short)(9 + tmpMuls);
+                    targetTracking.timeModeIntervalTime = (short)(9 + intervalCodeOffset);
                 }
                 else if (sourceTracking.timeModeIntervalTime >= 30)
                 {
-                    targetTracking.timeModeIntervalTime = (short)(8 + tmpMuls);
+                    targetTracking.timeModeIntervalTime = (short)(8 + intervalCodeOffset);
                 }
                 else if (sourceTracking.timeModeIntervalTime >= 20)
                 {
-                    targetTracking.timeModeIntervalTime = (short)(7 + tmpMuls);
+                    targetTracking.timeModeIntervalTime = (short)(7 + intervalCodeOffset);
                 }
                 else if (sourceTracking.timeModeIntervalTime >= 10)
                 {
-                    targetTracking.timeModeIntervalTime = (short)(6 + tmpMuls);
+                    targetTracking.timeModeIntervalTime = (short)(6 + intervalCodeOffset);
                 }
                 else if (sourceTracking.timeModeIntervalTime >= 5)
                 {
-                    targetTracking.timeModeIntervalTime = (short)(5 + tmpMuls);
+                    targetTracking.timeModeIntervalTime = (short)(5 + intervalCodeOffset);
                 }
                 else if (sourceTracking.timeModeIntervalTime >= 2)
                 {
-                    targetTracking.timeModeIntervalTime = (short)(4 + tmpMuls);
+                    targetTracking.timeModeIntervalTime = (short)(4 + intervalCodeOffset);
                 }
                 else if (sourceTracking.timeModeIntervalTime >= 1)
                 {
-                    targetTracking.timeModeIntervalTime = (short)(3 + tmpMuls);
+                    targetTracking.timeModeIntervalTime = (short)(3 + intervalCodeOffset);
                 }
                 else if (sourceTracking.timeModeIntervalTime >= 0.5)
                 {
-                    targetTracking.timeModeIntervalTime = (short)(2 + tmpMuls);
+                    targetTracking.timeModeIntervalTime = (short)(2 + intervalCodeOffset);
                 }
                 else if (sourceTracking.timeModeIntervalTime >= 0.2)
                 {
-                    targetTracking.timeModeIntervalTime = (short)(1 + tmpMuls);
+                    targetTracking.timeModeIntervalTime = (short)(1 + intervalCodeOffset);
                 }
                 else // それ以下は、全部0.1を指定しておく。
                 {
-                    targetTracking.timeModeIntervalTime = (short)(tmpMuls);
+                    targetTracking.timeModeIntervalTime = intervalCodeOffset;
                 }
 
                 // データタイプ
@@ -1038,13 +1038,13 @@ namespace CF4700ConditionConverter.Converters
                     targetCF4700MeasureCondition.analog.Add(new CF4700DatasVer1009.Analog());
                 }
                 CF4700DatasVer1009.Analog targetAnalog = targetCF4700MeasureCondition.analog[measureIndex];
-                CF4500DatasVer122129.AnalogFiler sourceAnalogFile = this.cf4500Measure.analogFiler[measureIndex];
+                CF4500DatasVer122129.AnalogFiler sourceAnalogFilter = this.cf4500Measure.analogFiler[measureIndex];
                 // Only HPF code 3 is renumbered, to 4. Every other CF4500 code is copied as is.
-                targetAnalog.inputHPFilterFlag = (sourceAnalogFile.filterHPFlag == 3) ? (short)4 : sourceAnalogFile.filterHPFlag; // HPFの指定順は変えてるらしい。
-                targetAnalog.inputLPFilterFlag = sourceAnalogFile.filterLPFlag;
-                targetAnalog.inputBPHPFilterValue = sourceAnalogFile.filterBPHPValue;
-                targetAnalog.inputBPLPFilterValue = sourceAnalogFile.filterBPLPValue;
-                targetAnalog.inputEnvelopeOnOff = sourceAnalogFile.envelopeOnOff;
+                targetAnalog.inputHPFilterFlag = (sourceAnalogFilter.filterHPFlag == 3) ? (short)4 : sourceAnalogFilter.filterHPFlag; // HPFの指定順は変えてるらしい。
+                targetAnalog.inputLPFilterFlag = sourceAnalogFilter.filterLPFlag;
+                targetAnalog.inputBPHPFilterValue = sourceAnalogFilter.filterBPHPValue;
+                targetAnalog.inputBPLPFilterValue = sourceAnalogFilter.filterBPLPValue;
+                targetAnalog.inputEnvelopeOnOff = sourceAnalogFilter.envelopeOnOff;
             }
 
             return ret;

@@ -25,7 +25,7 @@ namespace CF4700ConditionConverter.Converters
         public event Action<object, ExtendedEventArgs> EventRequestToUIOperator;
 
         ConditionFromCF4500ToCF4700 conditionFromCF4500ToCF4700;
-        ConditionCF4700Environment condtionCF4700Environment;
+        ConditionCF4700Environment conditionCF4700Environment;
 
         /// <summary>
         /// Both workers are subscribed here once, so their requests reach the UI through one event.
@@ -35,12 +35,12 @@ namespace CF4700ConditionConverter.Converters
             //ConditionCF1000コンバーター
             conditionFromCF4500ToCF4700 = conditionFromCF4500ToCF4700 ?? new ConditionFromCF4500ToCF4700();
             //CF4700環境
-            condtionCF4700Environment = condtionCF4700Environment ?? new ConditionCF4700Environment();
+            conditionCF4700Environment = conditionCF4700Environment ?? new ConditionCF4700Environment();
             //イベントディスパッチャ
             conditionFromCF4500ToCF4700.EventRequestToCore += new Action<object, ExtendedEventArgs>(raiseEventRequestToUIOperator);
             // The forwarded event is raised on whatever thread the worker uses, so UI handlers
             // must marshal to the UI thread themselves.
-            condtionCF4700Environment.EventRequestToCore += new Action<object, ExtendedEventArgs>(raiseEventRequestToUIOperator);
+            conditionCF4700Environment.EventRequestToCore += new Action<object, ExtendedEventArgs>(raiseEventRequestToUIOperator);
         }
         public static ConverterCore GetInstance()
         {
@@ -88,7 +88,7 @@ namespace CF4700ConditionConverter.Converters
             System.Threading.ThreadPool.QueueUserWorkItem(_ =>
             {
                 //CF4700環境作成
-                condtionCF4700Environment.Create(dataPack);
+                conditionCF4700Environment.Create(dataPack);
             });
         }
     }
