@@ -215,7 +215,7 @@ namespace CF4700ConditionConverter.UIs
         public void OpenInputFileSelectDialog(FileTypes fileType)
         {
             //ドキュメントを選択
-            openFileDialog = openFileDialog ?? new System.Windows.Forms.OpenFileDialog();
+            openFileDialog = openFileDialog ?? new OpenFileDialog();
             openFileDialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
             openFileDialog.Filter = Resources.DialogSelectFileFilter;
             openFileDialog.Title = Resources.DialogSelectFileTitle;
@@ -265,8 +265,7 @@ namespace CF4700ConditionConverter.UIs
         {
             if (cF4500ToCF4700DataPack.SaveNo < exportFileNoMax)
             {
-                int valu = ExportFileNo;
-                SetExportFileNo((++valu).ToString());
+                SetExportFileNo((ExportFileNo + 1).ToString());
             }
         }
 
@@ -274,8 +273,7 @@ namespace CF4700ConditionConverter.UIs
         {
             if (cF4500ToCF4700DataPack.SaveNo > exportFileNoMin)
             {
-                int valu = ExportFileNo;
-                SetExportFileNo((--valu).ToString());
+                SetExportFileNo((ExportFileNo - 1).ToString());
             }
         }
 
@@ -335,10 +333,10 @@ namespace CF4700ConditionConverter.UIs
                 //ルートフォルダがCドライブの場合は Desktop を設定する
                 driveRootFolder = driveRootFolder == @"C:\" ? Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory) + @"\" : driveRootFolder;
                 string cF4500ToCF4700Folder = driveRootFolder + Resources.FilePathCF4700Panel;
-                CF4700ConditionConverter.UIs.Dialogs.UIDialogOKCancel oKCancel = new UIDialogOKCancel(string.Format(Resources.ConfirmationExportPath, cF4500ToCF4700Folder));
+                UIDialogOKCancel dialogOKCancel = new UIDialogOKCancel(string.Format(Resources.ConfirmationExportPath, cF4500ToCF4700Folder));
 
                 // The user must confirm the computed path before anything is written.
-                if (oKCancel.ShowDialog() == DialogResult.OK)
+                if (dialogOKCancel.ShowDialog() == DialogResult.OK)
                 {
                     //ルートフォルダを選択した場所をデフォルトのパスに代入する
                     SetSaveFolderPath(cF4500ToCF4700Folder);
