@@ -38,14 +38,14 @@ namespace CF4700ConditionConverter.UIs.Animations
         {
             this.SuspendLayout();
             // 
-            // UIPreloaderCircle
+            // UIAnimationBase
             // 
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.BackColor = System.Drawing.Color.Transparent;
-            this.Name = "UIPreloaderCircle";
+            this.Name = "UIAnimationBase";
             this.Size = new System.Drawing.Size(32, 32);
-            this.Load += new System.EventHandler(this.UIPreloaderCircle_Load);
-            this.Paint += new System.Windows.Forms.PaintEventHandler(this.UIPreloaderCircle_Paint);
+            this.Load += new System.EventHandler(this.UIAnimationBase_Load);
+            this.Paint += new System.Windows.Forms.PaintEventHandler(this.UIAnimationBase_Paint);
             this.ResumeLayout(false);
         }
         #endregion
@@ -61,7 +61,7 @@ namespace CF4700ConditionConverter.UIs.Animations
         /// <summary>
         /// AnimatedImage must be set before Load; if it is null then, the timer never starts.
         /// </summary>
-        private void UIPreloaderCircle_Load(object sender, EventArgs e)
+        private void UIAnimationBase_Load(object sender, EventArgs e)
         {
             // 更新タイマーのイベント発行
             this.timer = timer ?? new System.Timers.Timer();
@@ -88,7 +88,7 @@ namespace CF4700ConditionConverter.UIs.Animations
         {
         }
 
-        private void UIPreloaderCircle_Paint(object sender, PaintEventArgs e)
+        private void UIAnimationBase_Paint(object sender, PaintEventArgs e)
         {
             if (this.AnimatedImage != null)
             {

@@ -109,11 +109,11 @@ namespace CF4700ConditionConverter.UIs.Parts
 			this.Name = "UIPartInputFolder";
 			this.Padding = new System.Windows.Forms.Padding(16, 0, 16, 1);
 			this.Size = new System.Drawing.Size(480, 49);
-			this.MouseLeave += new System.EventHandler(this.UIPartInputFile_MouseLeave);
-			this.DragDrop += new System.Windows.Forms.DragEventHandler(this.UIPartInputFile_DragDrop);
-			this.DragLeave += new System.EventHandler(this.UIPartInputFile_DragLeave);
-			this.DragEnter += new System.Windows.Forms.DragEventHandler(this.UIPartInputFile_DragEnter);
-			this.MouseEnter += new System.EventHandler(this.UIPartInputFile_MouseEnter);
+			this.MouseLeave += new System.EventHandler(this.UIPartInputFolder_MouseLeave);
+			this.DragDrop += new System.Windows.Forms.DragEventHandler(this.UIPartInputFolder_DragDrop);
+			this.DragLeave += new System.EventHandler(this.UIPartInputFolder_DragLeave);
+			this.DragEnter += new System.Windows.Forms.DragEventHandler(this.UIPartInputFolder_DragEnter);
+			this.MouseEnter += new System.EventHandler(this.UIPartInputFolder_MouseEnter);
 			this.panel1.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
 			this.ResumeLayout(false);
@@ -161,33 +161,33 @@ namespace CF4700ConditionConverter.UIs.Parts
 
 			// Children do not pass drag events up to this control, so each child is wired to the
 			// same handlers.
-			panel1.DragEnter += new DragEventHandler(UIPartInputFile_DragEnter);
-			pictureBox1.DragEnter += new DragEventHandler(UIPartInputFile_DragEnter);
-			pictureBox1.DragEnter += new DragEventHandler(UIPartInputFile_DragEnter);
-			uiPushButton1.DragEnter += new DragEventHandler(UIPartInputFile_DragEnter);
-			uiLabelComboBox1.DragEnter += new DragEventHandler(UIPartInputFile_DragEnter);
+			panel1.DragEnter += new DragEventHandler(UIPartInputFolder_DragEnter);
+			pictureBox1.DragEnter += new DragEventHandler(UIPartInputFolder_DragEnter);
+			pictureBox1.DragEnter += new DragEventHandler(UIPartInputFolder_DragEnter);
+			uiPushButton1.DragEnter += new DragEventHandler(UIPartInputFolder_DragEnter);
+			uiLabelComboBox1.DragEnter += new DragEventHandler(UIPartInputFolder_DragEnter);
 
-			panel1.DragDrop += new DragEventHandler(UIPartInputFile_DragDrop);
-			pictureBox1.DragDrop += new DragEventHandler(UIPartInputFile_DragDrop);
-			pictureBox1.DragDrop += new DragEventHandler(UIPartInputFile_DragDrop);
-			uiPushButton1.DragDrop += new DragEventHandler(UIPartInputFile_DragDrop);
-			uiLabelComboBox1.DragDrop += new DragEventHandler(UIPartInputFile_DragDrop);
+			panel1.DragDrop += new DragEventHandler(UIPartInputFolder_DragDrop);
+			pictureBox1.DragDrop += new DragEventHandler(UIPartInputFolder_DragDrop);
+			pictureBox1.DragDrop += new DragEventHandler(UIPartInputFolder_DragDrop);
+			uiPushButton1.DragDrop += new DragEventHandler(UIPartInputFolder_DragDrop);
+			uiLabelComboBox1.DragDrop += new DragEventHandler(UIPartInputFolder_DragDrop);
 
-			panel1.DragLeave += new EventHandler(UIPartInputFile_DragLeave);
-			pictureBox1.DragLeave += new EventHandler(UIPartInputFile_DragLeave);
-			pictureBox1.DragLeave += new EventHandler(UIPartInputFile_DragLeave);
-			uiPushButton1.DragLeave += new EventHandler(UIPartInputFile_DragLeave);
-			uiLabelComboBox1.DragLeave += new EventHandler(UIPartInputFile_DragLeave);
+			panel1.DragLeave += new EventHandler(UIPartInputFolder_DragLeave);
+			pictureBox1.DragLeave += new EventHandler(UIPartInputFolder_DragLeave);
+			pictureBox1.DragLeave += new EventHandler(UIPartInputFolder_DragLeave);
+			uiPushButton1.DragLeave += new EventHandler(UIPartInputFolder_DragLeave);
+			uiLabelComboBox1.DragLeave += new EventHandler(UIPartInputFolder_DragLeave);
 
 			pictureBox1.MouseDown += new MouseEventHandler(UIBase_MouseDown);
 
-			panel1.MouseEnter += new EventHandler(UIPartInputFile_MouseEnter);
-			pictureBox1.MouseEnter += new EventHandler(UIPartInputFile_MouseEnter);
-			pictureBox1.MouseEnter += new EventHandler(UIPartInputFile_MouseEnter);
+			panel1.MouseEnter += new EventHandler(UIPartInputFolder_MouseEnter);
+			pictureBox1.MouseEnter += new EventHandler(UIPartInputFolder_MouseEnter);
+			pictureBox1.MouseEnter += new EventHandler(UIPartInputFolder_MouseEnter);
 
-			panel1.MouseLeave += new EventHandler(UIPartInputFile_MouseLeave);
-			pictureBox1.MouseLeave += new EventHandler(UIPartInputFile_MouseLeave);
-			pictureBox1.MouseLeave += new EventHandler(UIPartInputFile_MouseLeave);
+			panel1.MouseLeave += new EventHandler(UIPartInputFolder_MouseLeave);
+			pictureBox1.MouseLeave += new EventHandler(UIPartInputFolder_MouseLeave);
+			pictureBox1.MouseLeave += new EventHandler(UIPartInputFolder_MouseLeave);
 
 			#endregion
 
@@ -236,7 +236,7 @@ namespace CF4700ConditionConverter.UIs.Parts
 		/// </summary>
 		/// <param name="sender"></param>
 		/// <param name="e"></param>
-		private void UIPartInputFile_DragEnter(object sender, DragEventArgs e)
+		private void UIPartInputFolder_DragEnter(object sender, DragEventArgs e)
 		{
 			if (DragEnterCallback != null)
 			{
@@ -249,7 +249,7 @@ namespace CF4700ConditionConverter.UIs.Parts
 		/// </summary>
 		/// <param name="sender"></param>
 		/// <param name="e"></param>
-		private void UIPartInputFile_DragLeave(object sender, EventArgs e)
+		private void UIPartInputFolder_DragLeave(object sender, EventArgs e)
 		{
 			if (DragLeaveCallback != null)
 			{
@@ -262,7 +262,7 @@ namespace CF4700ConditionConverter.UIs.Parts
 		/// </summary>
 		/// <param name="sender"></param>
 		/// <param name="e"></param>
-		private void UIPartInputFile_MouseEnter(object sender, System.EventArgs e)
+		private void UIPartInputFolder_MouseEnter(object sender, System.EventArgs e)
 		{
 			uiLabelComboBox1.SetColorGlowLabel();
 		}
@@ -272,7 +272,7 @@ namespace CF4700ConditionConverter.UIs.Parts
 		/// </summary>
 		/// <param name="sender"></param>
 		/// <param name="e"></param>
-		private void UIPartInputFile_MouseLeave(object sender, EventArgs e)
+		private void UIPartInputFolder_MouseLeave(object sender, EventArgs e)
 		{
 			uiLabelComboBox1.SetColorDefaultLabel();
 		}
@@ -282,7 +282,7 @@ namespace CF4700ConditionConverter.UIs.Parts
 		/// </summary>
 		/// <param name="sender"></param>
 		/// <param name="e"></param>
-		private void UIPartInputFile_DragDrop(object sender, DragEventArgs e)
+		private void UIPartInputFolder_DragDrop(object sender, DragEventArgs e)
 		{
 			// The owner's drop handler runs before the label is switched to its active look.
 			if (DragDropCallback != null)
