@@ -197,9 +197,9 @@ namespace CF4700ConditionConverter.Utilities
             string dataInfoTag = "<detaInfo><?xml version='1.0' encoding='SHIFT_JIS'?>";
             string dataInfoCloseTag = "</detaInfo>";
 
-            // The offset is the length of "<dataInfo>", so the cut starts right after that opening
+            // The offset is the length of "<detaInfo>", so the cut starts right after that opening
             // tag and the inline XML header stays inside the extracted text.
-            int dataInfoTagLength = "<dataInfo>".Length;
+            int dataInfoTagLength = "<detaInfo>".Length;
             dataInfo1 = "";
             dataInfo2 = "";
 

@@ -78,7 +78,7 @@ namespace CF4700ConditionConverter.UIs.CustomUIs
 				{
 					// Index -1 is the edit area when nothing is selected, so the combo's current
 					// text is drawn instead.
-					text = e.Index > -1 ? ((KeyValuePair<int, string>)combo.Items[e.Index]).Value.ToString() : combo.Text;
+					text = e.Index > -1 ? ((KeyValuePair<int, string>)combo.Items[e.Index]).Value : combo.Text;
 				}
 				else
 				{
@@ -89,8 +89,8 @@ namespace CF4700ConditionConverter.UIs.CustomUIs
 				{
 					// Centres the text vertically: a 26-pixel item with 16-pixel text gets a
 					// 5-pixel offset.
-					float fontHeight = (e.Bounds.Height - e.Graphics.MeasureString(text, combo.Font).Height) / 2;
-					e.Graphics.DrawString(text, combo.Font, brush, e.Bounds.X, e.Bounds.Y + fontHeight);
+					float textTop = (e.Bounds.Height - e.Graphics.MeasureString(text, combo.Font).Height) / 2;
+					e.Graphics.DrawString(text, combo.Font, brush, e.Bounds.X, e.Bounds.Y + textTop);
 				}
 				e.DrawFocusRectangle();
 			});

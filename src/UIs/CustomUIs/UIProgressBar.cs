@@ -76,7 +76,7 @@ namespace CF4700ConditionConverter.UIs.CustomUIs
             if (MaxValue > 0)
             {
                 // 経過時間用所要長さ
-                int valueBar = (int)(pictureBox1.Width * ((float)value / (float)MaxValue));
+                int valueBar = (int)(pictureBox1.Width * (value / MaxValue));
                 // Clamped to 0..Width, so values below zero or above the maximum still draw a
                 // valid bar.
                 valueBar = valueBar <= 0 ? 0 : valueBar;

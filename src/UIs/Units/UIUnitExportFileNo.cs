@@ -220,7 +220,7 @@ namespace CF4700ConditionConverter.UIs.Units
         }
 
         //--------------------------------------------------------------------------------
-        // Private Methodss
+        // Private Methods
         //--------------------------------------------------------------------------------
         private void updateExportNo()
         {
