@@ -47,7 +47,7 @@ namespace CF4700ConditionConverter.Datas.CF4500DatasVer122129
         /// </summary>
         public void RemoveAt(int index)
         {
-            objListMembers.RemoveAt((int)index);
+            objListMembers.RemoveAt(index);
         }
     }
 
@@ -90,7 +90,7 @@ namespace CF4700ConditionConverter.Datas.CF4500DatasVer122129
         }
         public void RemoveAt(int index)
         {
-            objListMembers.RemoveAt((int)index);
+            objListMembers.RemoveAt(index);
         }
     }
     [Serializable]
@@ -130,7 +130,7 @@ namespace CF4700ConditionConverter.Datas.CF4500DatasVer122129
         }
         public void RemoveAt(int index)
         {
-            objListMembers.RemoveAt((int)index);
+            objListMembers.RemoveAt(index);
         }
     }
 
@@ -167,7 +167,7 @@ namespace CF4700ConditionConverter.Datas.CF4500DatasVer122129
         }
         public void RemoveAt(int index)
         {
-            objListMembers.RemoveAt((int)index);
+            objListMembers.RemoveAt(index);
         }
     }
 
@@ -204,7 +204,7 @@ namespace CF4700ConditionConverter.Datas.CF4500DatasVer122129
         }
         public void RemoveAt(int index)
         {
-            objListMembers.RemoveAt((int)index);
+            objListMembers.RemoveAt(index);
         }
     }
 
@@ -254,7 +254,7 @@ namespace CF4700ConditionConverter.Datas.CF4500DatasVer122129
         }
         public void RemoveAt(int index)
         {
-            objListMembers.RemoveAt((int)index);
+            objListMembers.RemoveAt(index);
         }
     }
 
@@ -276,7 +276,7 @@ namespace CF4700ConditionConverter.Datas.CF4500DatasVer122129
         }
         public void RemoveAt(int index)
         {
-            objListMembers.RemoveAt((int)index);
+            objListMembers.RemoveAt(index);
         }
     }
 
@@ -298,7 +298,7 @@ namespace CF4700ConditionConverter.Datas.CF4500DatasVer122129
         }
         public void RemoveAt(int index)
         {
-            objListMembers.RemoveAt((int)index);
+            objListMembers.RemoveAt(index);
         }
     }
 
@@ -324,7 +324,7 @@ namespace CF4700ConditionConverter.Datas.CF4500DatasVer122129
         }
         public void RemoveAt(int index)
         {
-            objListMembers.RemoveAt((int)index);
+            objListMembers.RemoveAt(index);
         }
     }
 
@@ -346,7 +346,7 @@ namespace CF4700ConditionConverter.Datas.CF4500DatasVer122129
         }
         public void RemoveAt(int index)
         {
-            objListMembers.RemoveAt((int)index);
+            objListMembers.RemoveAt(index);
         }
     }
 

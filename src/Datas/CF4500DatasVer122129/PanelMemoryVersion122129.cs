@@ -34,7 +34,7 @@ namespace CF4700ConditionConverter.Datas.CF4500DatasVer122129
         }
         public void RemoveAt(int index)
         {
-            objListMembers.RemoveAt((int)index);
+            objListMembers.RemoveAt(index);
         }
     }
 
